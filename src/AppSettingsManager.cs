@@ -1,6 +1,7 @@
 using Soltetia.Configuration.Models;
 using Microsoft.Extensions.Configuration;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 
@@ -60,11 +61,11 @@ namespace Soltetia.Configuration
                     else if (prop.PropertyType == typeof(int) && root[fullPath] != null)
                         prop.SetValue(sets, int.Parse(root[fullPath]));
                     else if (prop.PropertyType == typeof(double) && root[fullPath] != null)
-                        prop.SetValue(sets, double.Parse(root[fullPath]));
+                        prop.SetValue(sets, double.Parse(root[fullPath], CultureInfo.InvariantCulture));
                     else if (prop.PropertyType == typeof(float) && root[fullPath] != null)
-                        prop.SetValue(sets, float.Parse(root[fullPath]));
+                        prop.SetValue(sets, float.Parse(root[fullPath], CultureInfo.InvariantCulture));
                     else if (prop.PropertyType == typeof(decimal) && root[fullPath] != null)
-                        prop.SetValue(sets, decimal.Parse(root[fullPath]));
+                        prop.SetValue(sets, decimal.Parse(root[fullPath], CultureInfo.InvariantCulture));
                     else
                         prop.SetValue(sets, root[fullPath]);
 

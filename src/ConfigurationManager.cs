@@ -1,6 +1,7 @@
 using Soltetia.Configuration.Models;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Primitives;
+using System;
 using System.IO;
 
 namespace Soltetia.Configuration
@@ -30,9 +31,14 @@ namespace Soltetia.Configuration
             {
                 var type = this.GetType();
                 // A reload swaps in new objects instead of updating them. Callers holding an
-                // earlier Settings or ConnectionStrings reference keep the old values.
+                // earlier Settings or ConnectionStrings reference stop following the file.
                 if (type == typeof(ConnectionStrings))
+                {
                     connectionStrings = new ConnectionStrings();
+                    // The new manager watches the file itself: release this one's watcher and
+                    // callback, or they pile up with each save.
+                    ((IDisposable)this.root).Dispose();
+                }
                 if (type == typeof(AppSettingsManager))
                     appSettings = appSettingsManager.Build();
             });

@@ -96,12 +96,19 @@ namespace Soltetia.Configuration.Tests
         {
             Assert.Equal("1.0", ConfigurationManager.AppSettings.Fixed.Version);
             Assert.Equal("Server=first", ConfigurationManager.ConnectionStrings["Reload"]);
+            ConnectionStrings replaced = ConfigurationManager.ConnectionStrings;
 
             try
             {
                 directory.Write("2.0", "Server=second");
                 Assert.True(WaitFor(() => ConfigurationManager.AppSettings.Fixed.Version == "2.0"));
                 Assert.True(WaitFor(() => ConfigurationManager.ConnectionStrings["Reload"] == "Server=second"));
+
+                // The replaced manager is released, so watchers don't pile up with each save.
+                directory.Write("2.0", "Server=third");
+                Assert.True(WaitFor(() => ConfigurationManager.ConnectionStrings["Reload"] == "Server=third"));
+                Thread.Sleep(1000); // time enough for a watcher left behind to reload as well
+                Assert.Equal("Server=second", replaced["Reload"]);
             }
             finally
             {
