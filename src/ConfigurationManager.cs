@@ -23,8 +23,7 @@ namespace Soltetia.Configuration
         {
             // FileName is read inside the base constructor, so an override must not depend on
             // state set by a derived constructor.
-            var name = this.FileName;
-            this.root = CreateIRoot(name);
+            this.root = CreateIRoot(this.FileName);
             // OnChange asks for a fresh reload token after each change, so the callback fires on
             // every save of the file, not only the first.
             ChangeToken.OnChange(() => this.root.GetReloadToken(), () =>
