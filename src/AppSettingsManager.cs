@@ -2,7 +2,6 @@ using Soltetia.Configuration.Models;
 using Microsoft.Extensions.Configuration;
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Reflection;
 
 namespace Soltetia.Configuration
@@ -46,9 +45,7 @@ namespace Soltetia.Configuration
         /// </summary>
         private void Build(object sets, string father = null)
         {
-            Type type = sets.GetType();
-            PropertyInfo[] pi = type.GetTypeInfo().DeclaredProperties.ToArray();
-            foreach (var prop in pi)
+            foreach (var prop in sets.GetType().GetTypeInfo().DeclaredProperties)
             {
                 // Paths join with colons. For example, father "WeChat" and property "OffiAccount"
                 // give "WeChat:OffiAccount".
@@ -74,8 +71,7 @@ namespace Soltetia.Configuration
                 {
                    // Arrays go through the binder because the indexer returns only leaf strings.
                    // An absent section yields null.
-                   var arr= ConfigurationBinder.Get(root.GetSection(fullPath), prop.PropertyType);
-                    prop.SetValue(sets, arr);
+                    prop.SetValue(sets, ConfigurationBinder.Get(root.GetSection(fullPath), prop.PropertyType));
                 }
                 else
                 {
